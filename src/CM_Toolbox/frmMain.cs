@@ -1,0 +1,205 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Windows.Forms;
+using System.IO;
+using Seapine.SurroundSCM.API;
+using Seapine.TestTrack.API;
+using Seapine.TestTrack.API.Exceptions;
+
+namespace CM_Toolbox
+{
+    public partial class frmMain : Form
+    {
+
+        string cmUser = "";
+        string cmPassword = "";
+        string ttServer = "";
+        string scmServer = "";
+        string scmPort = "";
+
+        public SSCMContext context;
+        public ArrayList ttDataInfo;
+
+        ttEngine ttp;
+        CMConfig config;
+
+        /// <summary>
+        /// The config must already have its path set; Main only builds this form after confirming
+        /// the file exists.
+        /// </summary>
+        public frmMain(CMConfig pconfig)
+        {
+            InitializeComponent();
+            config = pconfig;
+        }
+
+
+        /// <summary>
+        /// Logger.SetPath runs first so that errors from the config reads below land in the log
+        /// beside the executable.
+        /// </summary>
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+            Logger.SetPath(Application.StartupPath);
+
+            try 
+            {
+                // The same user name and password are used for both the SCM and TestTrack logins.
+                cmUser = config.getUserNameFromFile();
+                cmPassword = config.getPasswordFromFile();
+                ttServer = config.getTTURLFromFile();
+                scmServer = config.getSSCMServerFromFile();
+                scmPort = config.getSSCMPortFromFile();
+
+                string scmRepo;
+                // Branch, repository and mainline come from environment variables; when one is
+                // unset the value is null and the text box is left empty.
+                string scmBranch = System.Environment.GetEnvironmentVariable("SSCM_BRANCH");
+                scmRepo = System.Environment.GetEnvironmentVariable("SSCM_REPOSITORY");
+                string scmMainline = System.Environment.GetEnvironmentVariable("SSCM_MAINLINE");
+
+                txtCurBranch.Text = scmBranch;
+                ToolTip ToolTip1 = new ToolTip();
+                ToolTip1.SetToolTip(this.txtCurBranch, txtCurBranch.Text);
+
+                txtRepo.Text = scmRepo;
+                ToolTip ToolTip2 = new ToolTip();
+                ToolTip2.SetToolTip(this.txtRepo, txtRepo.Text);
+
+                scmEngine scmp = new scmEngine(cmUser, cmPassword, scmServer, scmPort);
+                ArrayList scmDataInfo = scmp.CheckSCMHistory(scmRepo, scmBranch, scmMainline);
+
+                    // Any exception escaping this block shows a message and exits the application,
+                    // since the form has nothing to display without the history.
+                    this.BuildDefectTable(scmDataInfo);
+            }
+            catch (Exception ex)
+            {
+                string ErrMsg = "General Exception reported:\n" + ex.Message;
+                MessageBox.Show(ErrMsg, "CM Toolbox");
+                Logger.WriteLine(ErrMsg);
+                System.Windows.Forms.Application.Exit();
+            }
+
+        }
+
+        /// <summary>
+        /// Clearing the file grid first keeps file rows from a previous defect list from showing
+        /// alongside the new defects.
+        /// </summary>
+        private void BuildDefectTable(ArrayList scmData)
+        {
+
+            try
+            {
+                ttp = new ttEngine(cmUser, cmPassword, ttServer);
+                dgSCCFiles.DataSource = null;
+
+                ttp.BuildTestTrackTable(scmData);
+                dgDefects.DataSource = ttp.ttTable;
+
+                //Hide Id column
+                this.dgDefects.Columns[0].Visible = false;
+
+                //Define custom widths
+                this.dgDefects.Columns[1].Width = 100;
+                this.dgDefects.Columns[2].Width = 60;
+                this.dgDefects.Columns[3].Width = 550;
+                this.dgDefects.Columns[4].Width = 100;
+
+                for (int i = 0; i < dgDefects.Rows.Count; i++)
+                {
+                    dgDefects.Rows[i].Height = 18;
+                }
+
+            }
+            catch (Exception ex)
+            {
+                string ErrMsg = "There was an error building the data tables.\nError reported:\n" + ex.Message;
+                MessageBox.Show(ErrMsg, "CM Toolbox");
+                Logger.WriteLine(ErrMsg);
+            }
+        }
+
+        /// <summary>
+        /// Builds the file grid for the selected defect by copying rows from ttp.sccFileTable whose
+        /// first column matches the hidden Id cell.
+        /// </summary>
+        private void PopulateFileList()
+        {
+            try
+            {
+                if (this.dgDefects.SelectedRows.Count > 0)
+                {
+                    DataTable myTable2 = ttp.sccFileTable;
+
+                    DataTable myTable3 = new DataTable();
+                    DataColumn[] dc2 = new DataColumn[3];
+                    dc2[0] = new DataColumn();
+                    dc2[0].ColumnName = "File Name";
+                    dc2[1] = new DataColumn();
+                    dc2[1].ColumnName = "Revision";
+                    dc2[2] = new DataColumn();
+                    dc2[2].ColumnName = "Fixed Date";
+
+                    for (int j = 0; j < dc2.Length; j++)
+                    {
+                        myTable3.Columns.Add(dc2[j]);
+                    }
+
+                    for (int i = 0; i < myTable2.Rows.Count; i++)
+                    {
+                        string selection = myTable2.Rows[i][0].ToString();
+
+                        // Equals compares the cell object with a string, so rows match only when
+                        // the Id cell itself holds a string with the same text.
+                        if (this.dgDefects.SelectedRows[0].Cells[0].Value.Equals(selection))
+                        {
+                            DataRow dr2 = myTable3.NewRow();
+                            // Source columns 1 to 3 map in order to File Name, Revision and Fixed
+                            // Date.
+                            dr2[dc2[0].ColumnName] = myTable2.Rows[i][1];
+                            dr2[dc2[1].ColumnName] = myTable2.Rows[i][2];
+                            dr2[dc2[2].ColumnName] = myTable2.Rows[i][3];
+                            myTable3.Rows.Add(dr2);
+                        }
+                    }
+                    this.dgSCCFiles.DataSource = myTable3;
+
+                    this.dgSCCFiles.Columns[0].Width = 500;
+                    this.dgSCCFiles.Columns[1].Width = 70;
+                    this.dgSCCFiles.Columns[2].Width = 120;
+
+
+                    for (int j = 0; j < dgSCCFiles.Rows.Count; j++)
+                    {
+                        dgSCCFiles.Rows[j].Height = 18;
+                    }
+
+                }
+
+            }
+            catch (Exception ex)
+            {
+                string ErrMsg = "There was an error populating the file list for the defect.\nError reported:\n" + ex.Message;
+                MessageBox.Show(ErrMsg, "CM Toolbox");
+                Logger.WriteLine(ErrMsg);
+            }
+        }
+
+        /// <summary>
+        /// RowEnter can fire before the selection moves to the new row, so the list is built from
+        /// SelectedRows rather than e.RowIndex.
+        /// </summary>
+        private void dgDefects_RowEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            PopulateFileList();
+        }
+
+
+
+       
+
+    }
+}
