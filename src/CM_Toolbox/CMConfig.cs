@@ -97,8 +97,7 @@ namespace CM_Toolbox
             }
             catch (Exception ex)
             {
-                // This message names the server address although the value read is the port.
-                Logger.WriteLine("Error retrieving the Surround SCM server address form the configuration file:\n" + ex.Message);
+                Logger.WriteLine("Error retrieving the Surround SCM server port form the configuration file:\n" + ex.Message);
             }
             return sscmPort;
         }
