@@ -1,6 +1,6 @@
 // Stand-in for the TestTrack server and its client library, which can't be had here. It answers
-// from the XML file named by TESTTRACK_STANDIN_DATA: the URL it answers at (its address), its users with
-// passwords, and its defects.
+// from the XML file named by TESTTRACK_STANDIN_DATA: the URL it answers at (its address), its
+// users with passwords, and its defects.
 using System;
 using System.Xml;
 
