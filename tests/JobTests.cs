@@ -169,6 +169,7 @@ namespace CM_Toolbox.Tests
                 DataGridView files = (DataGridView)typeof(frmMain).GetField("dgSCCFiles", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 Assert.False(defects.Columns[0].Visible);
                 Assert.Equal(new[] { "1021", "1034" }, defects.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[2].Value));
+                Assert.Equal(new[] { "WebShop/Web/Login.aspx", "WebShop/Web/Scripts/login.js" }, files.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[0].Value));
 
                 defects.CurrentCell = defects.Rows[1].Cells[1];
                 Assert.Equal(new[] { "WebShop/Web/Scripts/login.js", "WebShop/Web/Orders.aspx" }, files.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[0].Value));

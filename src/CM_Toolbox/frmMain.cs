@@ -123,14 +123,14 @@ namespace CM_Toolbox
         }
 
         /// <summary>
-        /// Builds the file grid for the selected defect by copying rows from ttp.sccFileTable whose
-        /// first column matches the hidden Id cell.
+        /// Builds the file grid for the defect in row rowIndex by copying rows from ttp.sccFileTable
+        /// whose first column matches its hidden Id cell.
         /// </summary>
-        private void PopulateFileList()
+        private void PopulateFileList(int rowIndex)
         {
             try
             {
-                if (this.dgDefects.SelectedRows.Count > 0)
+                if (rowIndex >= 0)
                 {
                     DataTable myTable2 = ttp.sccFileTable;
 
@@ -154,7 +154,7 @@ namespace CM_Toolbox
 
                         // Equals compares the cell object with a string, so rows match only when
                         // the Id cell itself holds a string with the same text.
-                        if (this.dgDefects.SelectedRows[0].Cells[0].Value.Equals(selection))
+                        if (this.dgDefects.Rows[rowIndex].Cells[0].Value.Equals(selection))
                         {
                             DataRow dr2 = myTable3.NewRow();
                             // Source columns 1 to 3 map in order to File Name, Revision and Fixed
@@ -190,11 +190,11 @@ namespace CM_Toolbox
 
         /// <summary>
         /// RowEnter can fire before the selection moves to the new row, so the list is built from
-        /// SelectedRows rather than e.RowIndex.
+        /// e.RowIndex rather than SelectedRows.
         /// </summary>
         private void dgDefects_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            PopulateFileList();
+            PopulateFileList(e.RowIndex);
         }
 
 
