@@ -60,12 +60,12 @@ namespace CM_Toolbox
                 string scmMainline = System.Environment.GetEnvironmentVariable("SSCM_MAINLINE");
 
                 txtCurBranch.Text = scmBranch;
-                ToolTip ToolTip1 = new ToolTip();
-                ToolTip1.SetToolTip(this.txtCurBranch, txtCurBranch.Text);
+                ToolTip branchToolTip = new ToolTip();
+                branchToolTip.SetToolTip(this.txtCurBranch, txtCurBranch.Text);
 
                 txtRepo.Text = scmRepo;
-                ToolTip ToolTip2 = new ToolTip();
-                ToolTip2.SetToolTip(this.txtRepo, txtRepo.Text);
+                ToolTip repoToolTip = new ToolTip();
+                repoToolTip.SetToolTip(this.txtRepo, txtRepo.Text);
 
                 scmEngine scmp = new scmEngine(cmUser, cmPassword, scmServer, scmPort);
                 ArrayList scmDataInfo = scmp.CheckSCMHistory(scmRepo, scmBranch, scmMainline);
@@ -132,40 +132,40 @@ namespace CM_Toolbox
             {
                 if (rowIndex >= 0)
                 {
-                    DataTable myTable2 = ttp.sccFileTable;
+                    DataTable sccFiles = ttp.sccFileTable;
 
-                    DataTable myTable3 = new DataTable();
-                    DataColumn[] dc2 = new DataColumn[3];
-                    dc2[0] = new DataColumn();
-                    dc2[0].ColumnName = "File Name";
-                    dc2[1] = new DataColumn();
-                    dc2[1].ColumnName = "Revision";
-                    dc2[2] = new DataColumn();
-                    dc2[2].ColumnName = "Fixed Date";
+                    DataTable defectFiles = new DataTable();
+                    DataColumn[] fileColumns = new DataColumn[3];
+                    fileColumns[0] = new DataColumn();
+                    fileColumns[0].ColumnName = "File Name";
+                    fileColumns[1] = new DataColumn();
+                    fileColumns[1].ColumnName = "Revision";
+                    fileColumns[2] = new DataColumn();
+                    fileColumns[2].ColumnName = "Fixed Date";
 
-                    for (int j = 0; j < dc2.Length; j++)
+                    for (int j = 0; j < fileColumns.Length; j++)
                     {
-                        myTable3.Columns.Add(dc2[j]);
+                        defectFiles.Columns.Add(fileColumns[j]);
                     }
 
-                    for (int i = 0; i < myTable2.Rows.Count; i++)
+                    for (int i = 0; i < sccFiles.Rows.Count; i++)
                     {
-                        string selection = myTable2.Rows[i][0].ToString();
+                        string selection = sccFiles.Rows[i][0].ToString();
 
                         // Equals compares the cell object with a string, so rows match only when
                         // the Id cell itself holds a string with the same text.
                         if (this.dgDefects.Rows[rowIndex].Cells[0].Value.Equals(selection))
                         {
-                            DataRow dr2 = myTable3.NewRow();
+                            DataRow fileRow = defectFiles.NewRow();
                             // Source columns 1 to 3 map in order to File Name, Revision and Fixed
                             // Date.
-                            dr2[dc2[0].ColumnName] = myTable2.Rows[i][1];
-                            dr2[dc2[1].ColumnName] = myTable2.Rows[i][2];
-                            dr2[dc2[2].ColumnName] = myTable2.Rows[i][3];
-                            myTable3.Rows.Add(dr2);
+                            fileRow[fileColumns[0].ColumnName] = sccFiles.Rows[i][1];
+                            fileRow[fileColumns[1].ColumnName] = sccFiles.Rows[i][2];
+                            fileRow[fileColumns[2].ColumnName] = sccFiles.Rows[i][3];
+                            defectFiles.Rows.Add(fileRow);
                         }
                     }
-                    this.dgSCCFiles.DataSource = myTable3;
+                    this.dgSCCFiles.DataSource = defectFiles;
 
                     this.dgSCCFiles.Columns[0].Width = 500;
                     this.dgSCCFiles.Columns[1].Width = 70;
