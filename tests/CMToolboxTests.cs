@@ -15,12 +15,12 @@ using Xunit;
 
 namespace CM_Toolbox.Tests
 {
-    public class JobTests
+    public class CMToolboxTests
     {
         // The build copies CMConfig.xml and the stand-ins' sample data here.
         static readonly string Output = AppDomain.CurrentDomain.BaseDirectory;
 
-        public JobTests()
+        public CMToolboxTests()
         {
             Environment.SetEnvironmentVariable("SSCM_STANDIN_DATA", Path.Combine(Output, "SurroundSCM.xml"));
             Environment.SetEnvironmentVariable("TESTTRACK_STANDIN_DATA", Path.Combine(Output, "TestTrack.xml"));
